@@ -29,7 +29,6 @@ public class SaveSpot : MonoBehaviour
 	public static void doAction (bool alwaysCheckin)
 	{
 		if (!Application.isEditor) {
-			PlayerAttackComponent player = GALLENIAUtil.getPlayer ();
 			if (alwaysCheckin) {
 				checkin (alwaysCheckin);
 			} else {
